@@ -2358,7 +2358,7 @@ namespace AlphaShip
 
         public void setMusicVolume(int vol)
         {
-
+            MediaPlayer.Volume = (float)vol / 10;
         }
     }
 }
