@@ -80,10 +80,10 @@ namespace AlphaShip.Tests
             throw new Xunit.Sdk.XunitException("the state never fitted: " + Output[Output.Count - 1]);
         }
 
-        /// <summary>Says whether the game ends by itself in time, with its input still open.</summary>
+        /// <summary>Says whether the game ends cleanly by itself in time, with its input still open.</summary>
         public bool ExitsAlone()
         {
-            return process.WaitForExit((int)Patience.TotalMilliseconds);
+            return process.WaitForExit((int)Patience.TotalMilliseconds) && process.ExitCode == 0;
         }
 
         /// <summary>Ends standard input, which exits the game.</summary>
