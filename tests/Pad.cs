@@ -21,8 +21,9 @@ namespace AlphaShip.Tests
 
         public Pad()
         {
-            var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "VirtualPad.dll"))
+            var start = new ProcessStartInfo("dotnet")
             {
+                ArgumentList = { Path.Combine(AppContext.BaseDirectory, "VirtualPad.dll") },
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
                 WorkingDirectory = AppContext.BaseDirectory,
