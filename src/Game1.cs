@@ -1482,8 +1482,8 @@ for (int x = 0; x < 15; x++)
 
                   // nextLevelTimer counts down one step per update while the lose screen is shown.
                   // When it drops below 1, the same level restarts on its own. From 300, that is
-                  // about five seconds at 60 updates per second. The timer is reset only when it
-                  // fires.
+                  // about five seconds at 60 updates per second. The timer is reset when it fires
+                  // and when the player picks an item, so every lose screen waits the full time.
                   if (nextLevelTimer < 1)
                   {
                     nextLevelTimer = nextLevelTimerSet;
@@ -1513,6 +1513,7 @@ for (int x = 0; x < 15; x++)
                    if ((prevPad.Buttons.A == ButtonState.Released) && (GamePad.GetState(GetContolerID()).Buttons.A == ButtonState.Pressed))
                    {
                       beep1.Play();
+                      nextLevelTimer = nextLevelTimerSet;
                       switch (endLevelLoos[highlightedItem])
                       {
                         case "Main Menu":

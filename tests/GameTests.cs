@@ -91,6 +91,8 @@ namespace AlphaShip.Tests
 
                 state = pad.WaitFor(s => s["gameState"] == "EndLevelLoos", 3600);
                 Assert.True(int.Parse(state["damage"].Split('/')[0]) >= 5);
+                pad.Send("wait 240");
+                Assert.Equal("EndLevelLoos", pad.State()["gameState"]);
 
                 pad.Send("a"); // Try Again
                 state = pad.State();
@@ -99,8 +101,11 @@ namespace AlphaShip.Tests
                 Assert.Equal("0/5", state["damage"]);
                 Assert.Equal("flyIn", state["ship"]);
 
+                // Every lose screen waits the full time, however long the last one was shown.
                 pad.WaitFor(s => s["gameState"] == "EndLevelLoos", 6000);
-                pad.Send("wait 300");
+                pad.Send("wait 90");
+                Assert.Equal("EndLevelLoos", pad.State()["gameState"]);
+                pad.Send("wait 220");
                 state = pad.State();
                 Assert.Equal("levelManagering", state["gameState"]);
                 Assert.Equal("21", state["level"]);
