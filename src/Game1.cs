@@ -986,11 +986,13 @@ for (int x = 0; x < 15; x++)
 
                     if ((prevPad.Buttons.B == ButtonState.Released) && (GamePad.GetState(GetContolerID()).Buttons.B == ButtonState.Pressed))
                     {
+                      highlightedItem = 0;
                       beep2.Play();
                       gameState = GameState.MainMenu;
                      }
                     if ((prevPad.Buttons.Back == ButtonState.Released) && (GamePad.GetState(GetContolerID()).Buttons.Back == ButtonState.Pressed))
                     {
+                        highlightedItem = 0;
                         beep2.Play();
                         gameState = GameState.MainMenu;
                     }

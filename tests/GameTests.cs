@@ -208,6 +208,12 @@ namespace AlphaShip.Tests
 
                 pad.Send("down", "down", "a", "up", "a"); // Options, up to Done
                 Assert.Equal("MainMenu", pad.State()["gameState"]);
+
+                // Leaving Options by B or Back puts the cursor back on the first item, ABC Name.
+                pad.Send("down", "down", "a", "up", "b", "a");
+                Assert.Equal("LetterSelect", pad.State()["gameState"]);
+                pad.Send("b", "down", "down", "a", "up", "back", "a");
+                Assert.Equal("LetterSelect", pad.State()["gameState"]);
             }
         }
 
