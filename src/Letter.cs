@@ -267,7 +267,7 @@ namespace AlphaShip
 
         public int GetTop()
         {
-            return (int)(position.X);
+            return (int)(position.Y);
         }
         public int GetBottom()
         {
@@ -275,7 +275,7 @@ namespace AlphaShip
         }
         public int GetLeft()
         {
-            return (int)(position.Y);
+            return (int)(position.X);
         }
         public int GetRight()
         {
