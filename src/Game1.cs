@@ -1386,6 +1386,7 @@ for (int x = 0; x < 15; x++)
                         break;
                         }
                       }
+                      click1.Volume = click2.Volume = beep1.Volume = beep2.Volume = (float)effectsVolumeLevel / 10;
                     }
                     updateHighlightedMenuItem(zeroToFive);
             }

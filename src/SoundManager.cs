@@ -2345,15 +2345,15 @@ namespace AlphaShip
         }
 
         /// <summary>
-        /// Sets the three effects to vol divided by 5. For example, 5 gives 1.0 and 2 gives 0.4;
-        /// vol between 0 and 5 keeps within the 0.0 to 1.0 range. Only slot 0 is touched, and
-        /// game.effectsVolumeLevel is not written here.
+        /// Sets the three effects to vol divided by 10, as LoadContent does. For example, 5 gives
+        /// 0.5 and 2 gives 0.2; vol between 0 and 10 keeps within the 0.0 to 1.0 range. Only slot
+        /// 0 is touched, and game.effectsVolumeLevel is not written here.
         /// </summary>
         public void setEffectsVolume(int vol)
         {
-            crashSound[0].Volume = (float)vol / 5;
-            goalSound[0].Volume = (float)vol / 5;
-            spinSound[0].Volume = (float)vol / 5;
+            crashSound[0].Volume = (float)vol / 10;
+            goalSound[0].Volume = (float)vol / 10;
+            spinSound[0].Volume = (float)vol / 10;
         }
 
         public void setMusicVolume(int vol)
