@@ -573,12 +573,13 @@ namespace AlphaShip
         /// picks the male clip, the female clip, or an alternation between the two. The pitch goes
         /// straight to SoundEffectInstance.Pitch, whose range is -1.0 to 1.0. For example, 0 plays
         /// unshifted, 1 plays an octave up and -1 plays an octave down. A null letter throws
-        /// NullReferenceException at the ToUpper call.
+        /// NullReferenceException at the ToUpperInvariant call.
         /// </summary>
         public void Play(string letter, float pitch)
         {
-            // Upper-casing lets "a" and "A" reach the same case. ToUpper uses the current culture.
-            letter = letter.ToUpper();
+            // Upper-casing lets "a" and "A" reach the same case. ToUpperInvariant ignores the
+            // current culture, so "i" becomes "I" everywhere.
+            letter = letter.ToUpperInvariant();
 
             // Only a single letter A to Z matches a case. Anything else, such as "", "AB" or "1",
             // plays nothing, but it still reaches the reroll of nextVoice below.
