@@ -1505,8 +1505,8 @@ for (int x = 0; x < 15; x++)
                     }
                     else nextLevelTimer--;
 
-                    // Play menu music if not already playing
-                    if (!menuSongPlaying)
+                    // Play menu music if not already playing, unless the level has just restarted
+                    if (!menuSongPlaying && gameState == GameState.EndLevelLoos)
                     {
                         MediaPlayer.Play(menuMusic);
                         menuSongPlaying = true;
