@@ -1744,26 +1744,26 @@ for (int x = 0; x < 15; x++)
          if (tempRect.X < -GraphicsDevice.Viewport.Width / 2)
          {
              tempRect.X = -GraphicsDevice.Viewport.Width / 2;
-             starsLeft = -1;
+             starsLeft = 1;
          }
 
          // The Y bound is also derived from the viewport width, -640 at 1280 wide.
          if (tempRect.Y < -GraphicsDevice.Viewport.Width / 2)
          {
              tempRect.Y = -GraphicsDevice.Viewport.Width / 2;
-             starsUp = -1;
+             starsUp = 1;
          }
 
          if (tempRect.X > 0)
          {
              tempRect.X = 0;
-             starsLeft = 1;
+             starsLeft = -1;
          }
 
          if (tempRect.Y > 0)
          {
              tempRect.Y = 0;
-             starsUp = 1;
+             starsUp = -1;
          }
 
          // The width stays between two and four viewport widths, 2560 to 5120 at 1280. Only the
