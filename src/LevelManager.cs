@@ -126,10 +126,10 @@ namespace AlphaShip
         void CreateLevel(Game1 game)
         {
             // Entries are written from index 1 upward, so index 0 is never assigned and stays
-            // null, as does every slot after the last entry of the level. The highest index any
+            // empty, as does every slot after the last entry of the level. The highest index any
             // level writes is 11 (levels 7 to 11, 14, 15 and 18 to 30), well inside the 100 slots.
-            // An entry at index 100 or above would throw IndexOutOfRangeException. Whatever walks
-            // this array has to skip null slots at both ends.
+            // An entry at index 100 or above would throw IndexOutOfRangeException. An empty slot
+            // holds 0 letters, so MakeLetters places nothing for it.
             LevelLetterInfo[] letterInfo = new LevelLetterInfo[100];
             // i starts at 1 to match the layout described above. Every entry but the last in a
             // case is followed by i++. After the last entry i is not advanced, so at the
@@ -141,16 +141,17 @@ namespace AlphaShip
             // quarter of the area, 25,000,000 against 100,000,000.
             int worldSizeX;
             int worldSizeY;
-            // letterCount is set per level apart from how many entries are filled. Level 1 fills 6
-            // entries and passes 9, and level 12 fills 5 and passes 11. It is 9 for levels 1 to 5,
-            // 10 for 6 to 10, 11 for 11 to 16, 12 for 17 to 21 and 13 for 22 to 30.
-            int letterCount;
-            // imageCount is 3 at level 1 and 10 for most levels after it. It is 20 at levels 10
-            // and 13, 15 at level 19, and 20 for every level from 20 to 30.
-            int imageCount;
-            // altPropCount is 5 for levels 1 to 3, rises to 20 at levels 4 to 6, and varies
-            // between 5 and 20 up to level 17. It stays 5 from level 17 to 30.
-            int altPropCount;
+            // speed is how far the ship and the letters move per frame at full stick. It is 9 for
+            // levels 1 to 5, 10 for 6 to 10, 11 for 11 to 16, 12 for 17 to 21 and 13 for 22 to 30.
+            int speed;
+            // numOfLettersNeeded is how many goal letters end the level. It is 3 at level 1 and 10
+            // for most levels after it. It is 20 at levels 10 and 13, 15 at level 19, and 20 for
+            // every level from 20 to 30.
+            int numOfLettersNeeded;
+            // numOfLives is how many hits lose the level. It is 5 for levels 1 to 3, rises to 20 at
+            // levels 4 to 6, and varies between 5 and 20 up to level 17. It stays 5 from level 17
+            // to 30.
+            int numOfLives;
 
             // The switch has no default branch. For a level below 1 or above 30, no case runs and
             // gameLevel.Initialize is never called, so gameLevel is left as constructed. C#
@@ -160,14 +161,14 @@ namespace AlphaShip
             {
                 // Level 1 uses only the upper-case goal letter, in six entries. There are three
                 // single letters at the fixed spots, plus random groups of 200 in Arial, 100 in
-                // Times and 200 in Berlin, 503 goal letters in all. Its imageCount of 3 is the
-                // lowest of any level.
+                // Times and 200 in Berlin, 503 goal letters in all. Its numOfLettersNeeded of 3 is
+                // the lowest of any level.
                 case 1:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 9;
-                    imageCount = 3;
-                    altPropCount = 5;
+                    speed = 9;
+                    numOfLettersNeeded = 3;
+                    numOfLives = 5;
 
                     // Every level fills its entries one of two ways. An entry either sits at an
                     // explicit location with numOfLetters 1, or sets random = true, leaves
@@ -216,22 +217,22 @@ namespace AlphaShip
                     letterInfo[i].font = "Berlin";
 
                     // Every case ends with this same call: the "images/stars" asset, the whole
-                    // letterInfo array including its null slots, the world size as a Vector2, and
-                    // the level's own letterCount, imageCount and altPropCount. It takes the game
+                    // letterInfo array including its empty slots, the world size as a Vector2, and
+                    // the level's own speed, numOfLettersNeeded and numOfLives. It takes the game
                     // parameter of CreateLevel, not the field.
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 2 repeats level 1's six entries exactly, with 503 goal letters. Only
-                // imageCount changes, from 3 to 10.
+                // numOfLettersNeeded changes, from 3 to 10.
                 case 2:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 9;
-                    imageCount = 10;
-                    altPropCount = 5;
+                    speed = 9;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[0];
@@ -276,7 +277,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 3 cuts the Berlin group from 200 to 100, giving 403 goal letters. The
@@ -284,9 +285,9 @@ namespace AlphaShip
                 case 3:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 9;
-                    imageCount = 10;
-                    altPropCount = 5;
+                    speed = 9;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[0];
@@ -331,7 +332,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 4 is the only level where two fixed spots do not hold the goal: (100, 500)
@@ -341,9 +342,9 @@ namespace AlphaShip
                 case 4:
                     worldSizeX = 5000;
                     worldSizeY = 5000;
-                    letterCount = 9;
-                    imageCount = 10;
-                    altPropCount = 20;
+                    speed = 9;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 20;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[0];
@@ -402,7 +403,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 5 returns to the 10000 world. The goal totals 1 + 1 + 1 + 200 + 50 = 253,
@@ -410,9 +411,9 @@ namespace AlphaShip
                 case 5:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 9;
-                    imageCount = 10;
-                    altPropCount = 20;
+                    speed = 9;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 20;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[0];
@@ -485,17 +486,17 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
-                // Level 6 raises letterCount to 10. The goal total stays at 253, but A, S, D, F
+                // Level 6 raises speed to 10. The goal total stays at 253, but A, S, D, F
                 // and G rise to 50 each, 250 in all, almost equal to the goal count.
                 case 6:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 10;
-                    imageCount = 10;
-                    altPropCount = 20;
+                    speed = 10;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 20;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[0];
@@ -568,18 +569,18 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 7 sets both random goal groups to 100, giving 203 goal letters with the
                 // three fixed ones. H, J, K, L, Z and X have 20 each, 120 in all. Eleven entries
-                // fill indices 1 to 11, the highest index any level writes. altPropCount is 15.
+                // fill indices 1 to 11, the highest index any level writes. numOfLives is 15.
                 case 7:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 10;
-                    imageCount = 10;
-                    altPropCount = 15;
+                    speed = 10;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 15;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[0];
@@ -659,17 +660,17 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 8 keeps level 7's counts, 203 goal letters against 6 × 20 = 120 others,
-                // with X, C, V, B, N and M. altPropCount drops to 10.
+                // with X, C, V, B, N and M. numOfLives drops to 10.
                 case 8:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 10;
-                    imageCount = 10;
-                    altPropCount = 10;
+                    speed = 10;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 10;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[0];
@@ -749,18 +750,18 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 9 keeps the same counts but moves the second random goal group from Times
-                // to Berlin. The hard-coded letters are Q, I, A, W, G and Y, and altPropCount is
+                // to Berlin. The hard-coded letters are Q, I, A, W, G and Y, and numOfLives is
                 // 5.
                 case 9:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 10;
-                    imageCount = 10;
-                    altPropCount = 5;
+                    speed = 10;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[0];
@@ -840,17 +841,17 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
-                // Level 10 keeps level 9's counts and fonts with D, U, F, M, W and S. imageCount
-                // doubles to 20.
+                // Level 10 keeps level 9's counts and fonts with D, U, F, M, W and S.
+                // numOfLettersNeeded doubles to 20.
                 case 10:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 10;
-                    imageCount = 20;
-                    altPropCount = 5;
+                    speed = 10;
+                    numOfLettersNeeded = 20;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[0];
@@ -930,18 +931,18 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 11 is the last level that reads only goal[0]. It has 203 goal letters
-                // against I, O, K, N, L and P at 20 each, with imageCount back to 10 and
-                // altPropCount 20.
+                // against I, O, K, N, L and P at 20 each, with numOfLettersNeeded back to 10 and
+                // numOfLives 20.
                 case 11:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 11;
-                    imageCount = 10;
-                    altPropCount = 20;
+                    speed = 11;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 20;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[0];
@@ -1021,7 +1022,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 12 is the first level to read goal[1], and it reads nothing else. It has 1
@@ -1030,9 +1031,9 @@ namespace AlphaShip
                 case 12:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 11;
-                    imageCount = 10;
-                    altPropCount = 20;
+                    speed = 11;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 20;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -1070,7 +1071,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 13 is the first level to mix both cases. (900, 500) holds goal[1], (100,
@@ -1079,9 +1080,9 @@ namespace AlphaShip
                 case 13:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 11;
-                    imageCount = 20;
-                    altPropCount = 15;
+                    speed = 11;
+                    numOfLettersNeeded = 20;
+                    numOfLives = 15;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -1119,7 +1120,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 14 gives goal[0] 2 fixed + 200 random = 202 letters and goal[1] 1 fixed +
@@ -1128,9 +1129,9 @@ namespace AlphaShip
                 case 14:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 11;
-                    imageCount = 10;
-                    altPropCount = 20;
+                    speed = 11;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 20;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -1210,7 +1211,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 15 reverses level 14's split: goal[0] has 2 + 100 = 102 letters and
@@ -1219,9 +1220,9 @@ namespace AlphaShip
                 case 15:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 11;
-                    imageCount = 10;
-                    altPropCount = 15;
+                    speed = 11;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 15;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -1301,7 +1302,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 16 shrinks both random goal groups to 20, so goal[0] totals 22 and goal[1]
@@ -1311,9 +1312,9 @@ namespace AlphaShip
                 case 16:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 11;
-                    imageCount = 10;
-                    altPropCount = 15;
+                    speed = 11;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 15;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -1386,17 +1387,17 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
-                // Level 17 raises letterCount to 12 and drops altPropCount to 5. The hard-coded
+                // Level 17 raises speed to 12 and drops numOfLives to 5. The hard-coded
                 // letters are p, o, i, u and y at 50 each, 250 against 43 goal letters.
                 case 17:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 12;
-                    imageCount = 10;
-                    altPropCount = 5;
+                    speed = 12;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -1469,7 +1470,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 18 has six hard-coded letters, q, p, b, d, w and m, 300 letters against 43
@@ -1477,9 +1478,9 @@ namespace AlphaShip
                 case 18:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 12;
-                    imageCount = 10;
-                    altPropCount = 5;
+                    speed = 12;
+                    numOfLettersNeeded = 10;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -1559,17 +1560,17 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
-                // Level 19 has an imageCount of 15. Its hard-coded set mixes cases: M, W, J, I, d
-                // and w.
+                // Level 19 has a numOfLettersNeeded of 15. Its hard-coded set mixes cases: M, W, J,
+                // I, d and w.
                 case 19:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 12;
-                    imageCount = 15;
-                    altPropCount = 5;
+                    speed = 12;
+                    numOfLettersNeeded = 15;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -1649,17 +1650,17 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
-                // Level 20 raises imageCount to 20, where it stays through level 30. The
+                // Level 20 raises numOfLettersNeeded to 20, where it stays through level 30. The
                 // hard-coded letters are K, A, X, F, v and w.
                 case 20:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 12;
-                    imageCount = 20;
-                    altPropCount = 5;
+                    speed = 12;
+                    numOfLettersNeeded = 20;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -1739,7 +1740,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // At level 21 the fixed goal[1] at (900, 500) is in Times, and the goal[0] random
@@ -1748,9 +1749,9 @@ namespace AlphaShip
                 case 21:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 12;
-                    imageCount = 20;
-                    altPropCount = 5;
+                    speed = 12;
+                    numOfLettersNeeded = 20;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -1830,17 +1831,17 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
-                // Level 22 raises letterCount to 13, where it stays through level 30, and puts the
+                // Level 22 raises speed to 13, where it stays through level 30, and puts the
                 // fixed goal[1] back in Arial. The hard-coded letters are r, w, q, G, F and D.
                 case 22:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 13;
-                    imageCount = 20;
-                    altPropCount = 5;
+                    speed = 13;
+                    numOfLettersNeeded = 20;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -1920,7 +1921,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 23 has N, B, v, c, x and z, 300 hard-coded letters against 43 goal
@@ -1928,9 +1929,9 @@ namespace AlphaShip
                 case 23:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 13;
-                    imageCount = 20;
-                    altPropCount = 5;
+                    speed = 13;
+                    numOfLettersNeeded = 20;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -2010,7 +2011,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 24 uses level 23's hard-coded letters with the case of each flipped: n, b,
@@ -2018,9 +2019,9 @@ namespace AlphaShip
                 case 24:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 13;
-                    imageCount = 20;
-                    altPropCount = 5;
+                    speed = 13;
+                    numOfLettersNeeded = 20;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -2100,7 +2101,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 25 moves the goal[1] random group from Berlin to Times, where it stays
@@ -2108,9 +2109,9 @@ namespace AlphaShip
                 case 25:
                     worldSizeX = 10000;
                     worldSizeY = 10000; 
-                    letterCount = 13;
-                    imageCount = 20;
-                    altPropCount = 5;
+                    speed = 13;
+                    numOfLettersNeeded = 20;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -2190,7 +2191,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 26 uses level 25's hard-coded letters with the case of each flipped: o, k,
@@ -2198,9 +2199,9 @@ namespace AlphaShip
                 case 26:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 13;
-                    imageCount = 20;
-                    altPropCount = 5; 
+                    speed = 13;
+                    numOfLettersNeeded = 20;
+                    numOfLives = 5; 
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -2280,16 +2281,16 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 27 has T, F, f, t, H and g, so two letters appear here in both cases.
                 case 27:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 13;
-                    imageCount = 20;
-                    altPropCount = 5;
+                    speed = 13;
+                    numOfLettersNeeded = 20;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -2369,16 +2370,16 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 28 has n, u, I, W, N and M.
                 case 28:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 13;
-                    imageCount = 20;
-                    altPropCount = 5;
+                    speed = 13;
+                    numOfLettersNeeded = 20;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -2458,7 +2459,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 29 repeats level 28's settings and entries exactly, so the two differ only
@@ -2466,9 +2467,9 @@ namespace AlphaShip
                 case 29:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 13;
-                    imageCount = 20;
-                    altPropCount = 5;
+                    speed = 13;
+                    numOfLettersNeeded = 20;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -2548,7 +2549,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
 
                 // Level 30 has b, d, M, N, U and V. No case follows, so any higher level number
@@ -2556,9 +2557,9 @@ namespace AlphaShip
                 case 30:
                     worldSizeX = 10000;
                     worldSizeY = 10000;
-                    letterCount = 13;
-                    imageCount = 20;
-                    altPropCount = 5;
+                    speed = 13;
+                    numOfLettersNeeded = 20;
+                    numOfLives = 5;
 
                     letterInfo[i] = new LevelLetterInfo();
                     letterInfo[i].letter = goal[1];
@@ -2638,7 +2639,7 @@ namespace AlphaShip
 
                     gameLevel.Initialize(game, @"images/stars", letterInfo,
                         new Vector2(worldSizeX, worldSizeY),
-                        letterCount, imageCount, level, altPropCount);
+                        speed, numOfLettersNeeded, level, numOfLives);
                     break;
             }
         }
