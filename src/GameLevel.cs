@@ -232,7 +232,7 @@ namespace AlphaShip
         }
 
 
-        public void Draw(SpriteBatch spriteBatch, SpriteFont arial, GraphicsDeviceManager graphics)
+        public void Draw(SpriteBatch spriteBatch, SpriteFont menuFont, GraphicsDeviceManager graphics)
         {
             // The background is drawn first, so the ship, letters and captions appear over it.
             spriteBatch.Draw(background, backgroundRectangle, Color.White);
@@ -242,7 +242,7 @@ namespace AlphaShip
                 letters[i].Draw(spriteBatch);
             }
 
-            displayLevelInfo(spriteBatch, arial, graphics);
+            displayLevelInfo(spriteBatch, menuFont, graphics);
 
             progressBar.Draw(spriteBatch);
         }

@@ -118,9 +118,9 @@ namespace AlphaShip
         /// This passes straight through to gameLevel, so it also needs Initialize to have run
         /// first.
         /// </summary>
-        public void Draw(SpriteBatch spriteBatch, SpriteFont arial, GraphicsDeviceManager graphics)
+        public void Draw(SpriteBatch spriteBatch, SpriteFont menuFont, GraphicsDeviceManager graphics)
         {
-            gameLevel.Draw(spriteBatch, arial, graphics);
+            gameLevel.Draw(spriteBatch, menuFont, graphics);
         }
 
         void CreateLevel(Game1 game)
