@@ -37,11 +37,3 @@ namespace Microsoft.Xna.Framework.GamerServices
         }
     }
 }
-
-namespace Microsoft.Xna.Framework.Net
-{
-}
-
-namespace Microsoft.Xna.Framework.Storage
-{
-}
