@@ -17,7 +17,6 @@ namespace AlphaShip
 /// </summary>
 public class Game1 : Microsoft.Xna.Framework.Game
 {
-// >> AlphaShip
 GraphicsDeviceManager graphics;
 SpriteBatch spriteBatch;
 public GameState gameState;
@@ -92,7 +91,6 @@ double starsHeight;
 // Controler variables
 PlayerIndex playerID;
 //end
-// << AlphaShip
 
 public Game1()
 {
@@ -110,7 +108,6 @@ public Game1()
      
 protected override void Initialize()
 {
-// >> AlphaShip
 graphics.PreferredBackBufferWidth = 1280;
 graphics.PreferredBackBufferHeight = 720;
 graphics.ApplyChanges();
