@@ -2130,11 +2130,11 @@ for (int x = 0; x < 15; x++)
         float y;
         y = 100;
 
-        int maxViewTime = 9;
+        int maxViewItems = 9;
 
         // The list is drawn only when it has fewer than 9 entries. Items start at y 100 and step
         // 70 down, and the highlighted item is drawn red.
-        if (list.Count < maxViewTime)
+        if (list.Count < maxViewItems)
         {
                 for (int x = 0; x < list.Count; x++)
                 {
