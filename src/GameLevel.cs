@@ -147,7 +147,7 @@ namespace AlphaShip
                                 numOfCollectedLetters++;
 
                                 // The tank fills by fraction collected, so 3 of 12 gives 0.25.
-                                ship.SetTankLevel((float)numOfCollectedLetters / (float)numOfLettersNeeded);
+                                ship.SetTankLevel((float)numOfCollectedLetters / numOfLettersNeeded);
 
                                 // Using >= ends the level even if the count overshoots the goal.
                                 if (numOfCollectedLetters >= numOfLettersNeeded)
@@ -279,7 +279,7 @@ namespace AlphaShip
                         // ends.
                         while (takenSpace)
                         {
-                            randomLocaton = new Vector2((float)(random.Next(letterPlain.Width) - letterPlain.Width / 2), (float)(random.Next(letterPlain.Height) - letterPlain.Height / 2));
+                            randomLocaton = new Vector2(random.Next(letterPlain.Width) - letterPlain.Width / 2, random.Next(letterPlain.Height) - letterPlain.Height / 2);
                             int spaceBuffer=200;
                             // Only letters placed so far are checked, so countIndex is passed as
                             // the array size.

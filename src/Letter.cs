@@ -147,7 +147,7 @@ namespace AlphaShip
                 {
                     // The ship's letter fades as letters are collected. For example, with 5 needed
                     // and 2 collected, alpha is (5-2)/5 - 0.2 = 0.4.
-                    alpha = ((float)game.levelManager.gameLevel.numOfLettersNeeded - (float)game.levelManager.gameLevel.numOfCollectedLetters) / game.levelManager.gameLevel.numOfLettersNeeded - 0.2f;
+                    alpha = ((float)game.levelManager.gameLevel.numOfLettersNeeded - game.levelManager.gameLevel.numOfCollectedLetters) / game.levelManager.gameLevel.numOfLettersNeeded - 0.2f;
                 }
 
                 if (game.levelManager.level > 20)
@@ -251,7 +251,7 @@ namespace AlphaShip
             {
                 // Multiplying the color by alpha fades the whole color, which matches
                 // SpriteBatch's premultiplied alpha.
-                spriteBatch.DrawString(font, letter, position, color*alpha, roation, new Vector2(0, 0), (float)scale, SpriteEffects.None, 0.0f);
+                spriteBatch.DrawString(font, letter, position, color*alpha, roation, new Vector2(0, 0), scale, SpriteEffects.None, 0.0f);
             }
            
 

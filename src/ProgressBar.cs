@@ -60,7 +60,7 @@ namespace AlphaShip
         /// </summary>
         public void Update()
         {
-            int width = (int)((float)game.levelManager.gameLevel.numOfCollectedLetters / (float)game.levelManager.gameLevel.numOfLettersNeeded * bottomBarImageRectangle.Width);
+            int width = (int)((float)game.levelManager.gameLevel.numOfCollectedLetters / game.levelManager.gameLevel.numOfLettersNeeded * bottomBarImageRectangle.Width);
 
             // The width is capped so collecting more than needed does not overdraw the track.
             if (width > bottomBarImageRectangle.Width)

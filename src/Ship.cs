@@ -159,7 +159,7 @@ namespace AlphaShip
 
 			fadeInRemaingFrames = 200;
 			// 1/200 = 0.005 per frame, so fly-in raises alpha from 0 to 1 over exactly 200 frames.
-			fadeInAmount = 1f / (float)fadeInRemaingFrames;
+			fadeInAmount = 1f / fadeInRemaingFrames;
 
 			// Width scale during fly-in and fly-out: width = 40 * (frames + 2). That gives 8080 px
 			// at 200 frames left and 80 px at 0.
@@ -507,8 +507,8 @@ namespace AlphaShip
 			// random.Next(2) - 1 is -1 or 0, so each step moves against direction or not at all.
 			// Dividing by lives left makes the drift stronger as lives run out, e.g. a step of 1/3
 			// with 3 lives and 1 with one life.
-			floatX += (((float)random.Next(2) - 1f) / (float)game.levelManager.gameLevel.livesLeft())*directionX;
-			floatY += (((float)random.Next(2) - 1f) / (float)game.levelManager.gameLevel.livesLeft())*directionY;
+			floatX += ((random.Next(2) - 1f) / game.levelManager.gameLevel.livesLeft())*directionX;
+			floatY += ((random.Next(2) - 1f) / game.levelManager.gameLevel.livesLeft())*directionY;
 
 			imageRectangle.X += (int)floatX;
 			imageRectangle.Y += (int)floatY;
