@@ -1802,7 +1802,7 @@ for (int x = 0; x < 15; x++)
         {
         case GameState.Splash:
         {
-            spriteBatch.Draw(splashScreen, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(splashScreen, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
 
             if (splashTimer > 120)
             {
@@ -1821,64 +1821,64 @@ for (int x = 0; x < 15; x++)
 
         case GameState.MainMenu:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
             DisplayMenu(mainMenu, highlightedItem);
         }
         break;
 
         case GameState.LetterSelect:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
             DisplayMenu(letterSelect, highlightedItem);
         }
         break;
 
         case GameState.LetterSelectA_F:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
             DisplayMenu(letterSelectA_F, highlightedItem);
         }
         break;
 
         case GameState.LetterSelectG_L:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
             DisplayMenu(letterSelectG_L, highlightedItem);
         }
         break;
 
         case GameState.LetterSelectM_S:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
             DisplayMenu(letterSelectM_S, highlightedItem);
         }
         break;
 
         case GameState.LetterSelectT_Z:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
             DisplayMenu(letterSelectT_Z, highlightedItem);
         }
         break;
 
         case GameState.LevelSelect:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
             DisplayMenu(levelSelect, highlightedItem);
         }
         break;
 
         case GameState.Options:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
             DisplayMenu(optionMenu, highlightedItem);
         }
         break;
@@ -1886,8 +1886,8 @@ for (int x = 0; x < 15; x++)
         
         case GameState.VoiceSelection:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
             DisplayMenu(voices, highlightedItem);
         }
         break;
@@ -1895,24 +1895,24 @@ for (int x = 0; x < 15; x++)
 
         case GameState.VoiceVolume:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
             DisplayMenu(zeroToFive, highlightedItem);
         }
         break;
 
         case GameState.EfectsVolume:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
             DisplayMenu(zeroToFive, highlightedItem);
         }
         break;
 
         case GameState.MusicVolume:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
             DisplayMenu(zeroToFive, highlightedItem);
         }
         break;
@@ -1925,8 +1925,8 @@ for (int x = 0; x < 15; x++)
 
         case GameState.EndLevelLoos:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
 
             string s;
             Vector2 pStr;
@@ -1958,9 +1958,9 @@ for (int x = 0; x < 15; x++)
 
         case GameState.EndLevelWin:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
-            spriteBatch.Draw(goodJobScreen[goodJobScreenCount], new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
+            spriteBatch.Draw(goodJobScreen[goodJobScreenCount], new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
 
             string line2;
             Vector2 lnth2;
@@ -1995,8 +1995,8 @@ for (int x = 0; x < 15; x++)
 
         case GameState.GameWon:
         {
-            spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+            spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+            spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
 
             string s;
             Vector2 pStr;
@@ -2042,8 +2042,8 @@ for (int x = 0; x < 15; x++)
 
             case GameState.Pause:
             {
-                spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-                spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+                spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+                spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
 
                 // Pause screen fade loop
                 if (pauseScreenCount > 0)
@@ -2060,7 +2060,7 @@ for (int x = 0; x < 15; x++)
                     }
                 }
                
-                spriteBatch.Draw(pauseScreen[pauseScreenCount], new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+                spriteBatch.Draw(pauseScreen[pauseScreenCount], new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
 
                 string line2;
                 Vector2 lnth2;
@@ -2082,8 +2082,8 @@ for (int x = 0; x < 15; x++)
 
             case GameState.About:
             {
-                spriteBatch.Draw(deepSpace, starsRectangle, new Color(255, 255, 255));
-                spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), new Color(255, 255, 255));
+                spriteBatch.Draw(deepSpace, starsRectangle, Color.White);
+                spriteBatch.Draw(alphaShipSideBar, new Rectangle(0, 0, GraphicsDevice.Viewport.Width, GraphicsDevice.Viewport.Height), Color.White);
 
                 string line;
                 Vector2 lnth;
@@ -2140,7 +2140,7 @@ for (int x = 0; x < 15; x++)
                 {
                     Vector2 pos;
                     Color col;
-                    pos = new Vector2(0, 0);
+                    pos = Vector2.Zero;
                     col = new Color();
 
                     if (x == menuSelection)

@@ -272,7 +272,7 @@ namespace AlphaShip
                     letters[countIndex] = new Letter();
                     if (info[i].random)
                     {
-                        Vector2 randomLocaton = new Vector2(0.0f , 0.0f);
+                        Vector2 randomLocaton = Vector2.Zero;
                         bool takenSpace = true;
                         // Random letters are redrawn until a spot is found away from the screen
                         // centre and earlier letters. If the field is too crowded, this loop never

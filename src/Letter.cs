@@ -251,7 +251,7 @@ namespace AlphaShip
             {
                 // Multiplying the color by alpha fades the whole color, which matches
                 // SpriteBatch's premultiplied alpha.
-                spriteBatch.DrawString(font, letter, position, color*alpha, roation, new Vector2(0, 0), scale, SpriteEffects.None, 0.0f);
+                spriteBatch.DrawString(font, letter, position, color*alpha, roation, Vector2.Zero, scale, SpriteEffects.None, 0.0f);
             }
            
 

@@ -27,7 +27,7 @@ namespace AlphaShip
             game = theGame;
             alphaColor = 0.75f;
 
-            bottomBarColor = new Color(255, 255, 255);
+            bottomBarColor = Color.White;
 
             // A 400 by 20 bar, centred horizontally and 100 pixels above the bottom of the
             // viewport.

@@ -113,11 +113,11 @@ namespace AlphaShip
 			
 
 
-			placeInWorld = new Vector2(0, 0);
+			placeInWorld = Vector2.Zero;
 			persentageFull = 0;
 
 			water = new Texture2D[10];
-			waterColor = new Color(255, 255, 255);
+			waterColor = Color.White;
 			waterAlpha = 0.75f;
 
 			cracks = new Crack[game.levelManager.gameLevel.lives];
