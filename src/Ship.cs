@@ -78,7 +78,7 @@ namespace AlphaShip
 
 		int fadeInRemaingFrames;
 		float fadeInAmount;
-		int flyIn;
+		int flyInWidthScale;
 
 
 
@@ -163,7 +163,7 @@ namespace AlphaShip
 
 			// Width scale during fly-in and fly-out: width = 40 * (frames + 2). That gives 8080 px
 			// at 200 frames left and 80 px at 0.
-			flyIn = 40;
+			flyInWidthScale = 40;
 
 			if (showBorders){
 				borderBoxImage = game.Content.Load <Texture2D>("images/whiteBox");
@@ -275,7 +275,7 @@ namespace AlphaShip
                     fadeInRemaingFrames++;
                     alphaColor -= fadeInAmount;
 					shipsLetter.PlaySound((random.Next(20) - 10) / 10f);
-					imageRectangle.Width = flyIn * (fadeInRemaingFrames +2);
+					imageRectangle.Width = flyInWidthScale * (fadeInRemaingFrames +2);
                 } else {
 					// Once the counter reaches 100, the game state is set again on every later
 					// frame.
@@ -323,7 +323,7 @@ namespace AlphaShip
 					fadeInRemaingFrames--;
 					alphaColor += fadeInAmount;
 					shipsLetter.PlaySound((random.Next(20) - 10) / 10f);
-					imageRectangle.Width = flyIn * (fadeInRemaingFrames + 2);
+					imageRectangle.Width = flyInWidthScale * (fadeInRemaingFrames + 2);
 				}else{
 					shipState = ShipState.spreding;
 				}
